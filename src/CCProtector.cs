@@ -53,7 +53,7 @@ namespace taltaFen
         /// </summary>
         private void CCProtector_OnBeforeFormLoad(object sender, EventArgs e)
         {
-            this.MutatorType = baseMutator.enumMutatorType.CCProtector;
+            this.MutatorType = enumMutatorType.CCProtector;
             this.mUseSettingDataSet = true;
             this.mSettingDataMode = baseMutator.enumSettingDataMode.unrealTournamentINI;
             this.AddTreeItem(enumTreeType.settings);

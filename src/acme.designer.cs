@@ -80,11 +80,11 @@ namespace taltaFen
 						if ((os == aha.enumOS.win7) ||
 							(os == aha.enumOS.vista))
 						{
-							RootKey = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(@"\unreal\Shell\open\command");
+							RootKey = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(@"unreal\Shell\open\command");
 						}
 						else if (os == aha.enumOS.xp)
 						{
-							RootKey = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(@"\Applications\UnrealTournament.exe\shell\open\command");
+							RootKey = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(@"Applications\UnrealTournament.exe\shell\open\command");
 						}
 						else if ((os == aha.enumOS.NT) ||
 								 (os == aha.enumOS.win2k) ||
@@ -92,11 +92,11 @@ namespace taltaFen
 								 (os == aha.enumOS.win98) ||
 								 (os == aha.enumOS.win95))
 						{
-							RootKey = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(@"\Applications\UnrealTournament.exe\shell\open\command");
+							RootKey = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(@"Applications\UnrealTournament.exe\shell\open\command");
 						}
 						else
 						{
-							RootKey = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(@"\unreal\Shell\open\command");
+							RootKey = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(@"unreal\Shell\open\command");
 						}
 						
 						if (RootKey != null)
@@ -264,9 +264,9 @@ namespace taltaFen
 						if (mMapCollection[ic].EndsWith(".unr"))
 						{
 							mMapCollection[ic] = mMapCollection[ic].Substring(0, (mMapCollection[ic].Length - 4));
-							if (mMapCollection[ic].LastIndexOf(@"\") != -1)
+							if (mMapCollection[ic].LastIndexOfAny(new char[] { '\\', '/' }) != -1)
 							{
-								mMapCollection[ic] = mMapCollection[ic].Substring(mMapCollection[ic].LastIndexOf(@"\") + 1);
+								mMapCollection[ic] = mMapCollection[ic].Substring(mMapCollection[ic].LastIndexOfAny(new char[] { '\\', '/' }) + 1);
 							}
 						}
 						else

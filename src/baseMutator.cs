@@ -56,8 +56,8 @@ namespace taltaFen
 				// The file name is reduced to its last path segment so the version can be cut from
 				// it. Example: "Foo123.u" with mMutatorName "Foo" gives mUScript "Foo123.u" and
 				// mMutatorVersion "123".
-				if( res.LastIndexOf( "\\" ) != -1 )
-					res = res.Substring( res.LastIndexOf( "\\" ) + 1 );
+				if( res.LastIndexOfAny( new char[] { '\\', '/' } ) != -1 )
+					res = res.Substring( res.LastIndexOfAny( new char[] { '\\', '/' } ) + 1 );
 				mUScript = res;
 				// This relies on GetUScriptPath only returning files that start with mMutatorName
 				// and end in ".u", so both Substring calls stay in range.
@@ -94,7 +94,7 @@ namespace taltaFen
 				if( OnBeforeFormLoad != null )
 					OnBeforeFormLoad( sender, e );
 
-				if( mMutatorType == enumMutatorType.none )
+				if( mMutatorType == enumMutatorType.unassigned )
 				{
 					aha.doMsg( MessageBoxIcon.Hand, "you need to assign the mMutatorType" );
 					mClose = true;
@@ -805,8 +805,8 @@ namespace taltaFen
 			for( int iLoop = 0; !bFound && iLoop < sc.Count; ++iLoop )
 			{
 				string sTempPath = sc[ iLoop ];
-				if( sTempPath.LastIndexOf( "\\" ) != -1 )
-					sTempPath = sTempPath.Substring( sTempPath.LastIndexOf( "\\" ) + 1 );
+				if( sTempPath.LastIndexOfAny( new char[] { '\\', '/' } ) != -1 )
+					sTempPath = sTempPath.Substring( sTempPath.LastIndexOfAny( new char[] { '\\', '/' } ) + 1 );
 				bFound = ( sTempPath.StartsWith( mMutatorName ) && sTempPath.EndsWith( ".u" ) );
 				if( bFound )
 					return sc[ iLoop ];

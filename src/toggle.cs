@@ -193,18 +193,18 @@ namespace taltaFen
 			*/
 
 			// Set the type of mutator.
-			this.MutatorType = taltaFen.baseMutator.enumMutatorType.teldeNor;
+			this.MutatorType = enumMutatorType.medToggle;
 			// selfINI means this form reads and writes its own ini file, through GetININame in
 			// teldeNor_OnAfterFormLoad and UpdateSettingFileStatus.
 			this.mSettingDataMode = taltaFen.baseMutator.enumSettingDataMode.selfINI;
 
-			this.AddTreeItem(taltaFen.baseMutator.enumTreeType.settings, TREE_DEFAULTS);
+			this.AddTreeItem(enumTreeType.settings, TREE_DEFAULTS);
 
-			this.AddTreeItem(taltaFen.baseMutator.enumTreeType.fileStatus);
+			this.AddTreeItem(enumTreeType.fileStatus);
 			
-			this.AddTreeItem(taltaFen.baseMutator.enumTreeType.help);
+			this.AddTreeItem(enumTreeType.help);
 
-			this.InsertTreeItem(taltaFen.baseMutator.enumTreeType.mapSpecific, this.tabMap, this.pnlMapBase, TREE_MAP_SPECIFIC, TREE_MAP_SPECIFIC, 1);
+			this.InsertTreeItem(enumTreeType.mapSpecific, this.tabMap, this.pnlMapBase, TREE_MAP_SPECIFIC, TREE_MAP_SPECIFIC, 1);
 		}
 
 		/// <summary>
@@ -276,19 +276,26 @@ namespace taltaFen
 				dr[this.eBotSkillDisplay] = "godlike";
 				this.dtBotSkill.Rows.Add(dr);
 
-				this.cboSkillLevel.DataSource = this.dsBotSkill;
-				// The member paths use the ColumnName values "ecnBotSkillValue" and
+				this.cboSkillLevel.DataSource = this.dtBotSkill;
+				// The members are the ColumnName values "ecnBotSkillValue" and
 				// "ecnBotSkillDisplay", not the field names eBotSkillValue and eBotSkillDisplay.
-				this.cboSkillLevel.ValueMember = "dtBotSkill.ecnBotSkillValue";
-				this.cboSkillLevel.DisplayMember = "dtBotSkill.ecnBotSkillDisplay";
+				// The list is the table itself, not the data set with "dtBotSkill." paths, which
+				// Mono's ComboBox does not resolve.
+				this.cboSkillLevel.ValueMember = "ecnBotSkillValue";
+				this.cboSkillLevel.DisplayMember = "ecnBotSkillDisplay";
 
-				this.cboMapBotSkill.DataSource = this.dsBotSkill;
-				this.cboMapBotSkill.ValueMember = "dtBotSkill.ecnBotSkillValue";
-				this.cboMapBotSkill.DisplayMember = "dtBotSkill.ecnBotSkillDisplay";
+				// A view of its own, so the two combos do not share one list position.
+				this.cboMapBotSkill.DataSource = new DataView(this.dtBotSkill);
+				this.cboMapBotSkill.ValueMember = "ecnBotSkillValue";
+				this.cboMapBotSkill.DisplayMember = "ecnBotSkillDisplay";
 
 				// Link LBs and DataTables
 				this.dgvMap.DataSource = this.dsMap;
 				this.dgvMap.DataMember = "dtMap";
+
+				// Mono makes the grid's columns anew when its handle is created, so the handle is
+				// made before the columns are set up.
+				IntPtr hGrid = this.dgvMap.Handle;
 
 				// Globalize the datagrid columns.
 				for (int i = 0; i < this.dgvMap.Columns.Count; i++)
@@ -326,7 +333,7 @@ namespace taltaFen
 						return;
 
 					// Load the "root" row with the data from the Toggle.ini file.
-					this.aha.FillRowFromStrings(this.dtDefault, sc);
+					aha.FillRowFromStrings(this.dtDefault, sc);
 
 					// accept the changes made from the Toggle.ini.
 					this.dsDefault.AcceptChanges();
@@ -393,7 +400,7 @@ namespace taltaFen
 						// lines in the file are ignored and will be dropped on the next save.
 						if (sc[i].StartsWith(MAP_SETTING + "[") && this.dtMap.Rows.Count < this.MAX_MAPS_ALLOWED)
 						{
-							Row = this.aha.GetValue(sc[i]);
+							Row = aha.GetValue(sc[i]);
 							// Skips map values that are empty, that start with the separator (an
 							// empty map name), or that are nothing but separators (for example
 							// ",,,").
@@ -529,11 +536,11 @@ namespace taltaFen
 				if (dtMap.Rows.Count == 0)
 					LockMapControls(true);
 					
-				this.aha.AttachKeyboardComboboxChangeEvent(this.grpMapSetting);
-				this.aha.AttachKeyboardComboboxChangeEvent(this.grpSetting);
-				this.aha.AttachKeyboardComboboxChangeEvent(this.grpRule);
-				this.aha.AttachKeyboardComboboxChangeEvent(this.grpBot);
-				this.aha.AttachKeyboardComboboxChangeEvent(this.grpLog);
+				aha.AttachKeyboardComboboxChangeEvent(this.grpMapSetting);
+				aha.AttachKeyboardComboboxChangeEvent(this.grpSetting);
+				aha.AttachKeyboardComboboxChangeEvent(this.grpRule);
+				aha.AttachKeyboardComboboxChangeEvent(this.grpBot);
+				aha.AttachKeyboardComboboxChangeEvent(this.grpLog);
 			}
 			catch(Exception ex) { aha.doException(ex); }
 			finally {sc=null;}
@@ -555,7 +562,7 @@ namespace taltaFen
 			// This is the same limit as the load cap, so a saved list can be read back in full.
 			if (this.dgvMap.RowCount >= 255)
 			{
-				this.aha.doMsg(MessageBoxIcon.Information,"You have reached the maximum number of maps this mutator can save  :("+Environment.NewLine+Environment.NewLine+"If you will have to either remove a map, or edit an existing one.");
+				aha.doMsg(MessageBoxIcon.Information,"You have reached the maximum number of maps this mutator can save  :("+Environment.NewLine+Environment.NewLine+"If you will have to either remove a map, or edit an existing one.");
 				return;
 			}
 
@@ -571,10 +578,10 @@ namespace taltaFen
 
 				if (f.ItemControl.Text == "")	return;
 
-				iIndex = this.aha.GetGridRowIndex(this.dgvMap,f.ItemControl.Text);
+				iIndex = aha.GetGridRowIndex(this.dgvMap,f.ItemControl.Text);
 				if (iIndex != -1)
 				{
-					this.aha.doMsg(MessageBoxIcon.Information, "The map " + f.ItemControl.Text + " is already in the list.");
+					aha.doMsg(MessageBoxIcon.Information, "The map " + f.ItemControl.Text + " is already in the list.");
 					return;
 				}
 
@@ -582,7 +589,7 @@ namespace taltaFen
 				dr[this.dMapName] = f.ItemControl.Text;
 				this.dtMap.Rows.Add(dr);
 
-				iIndex = this.aha.GetGridRowIndex(this.dgvMap,f.ItemControl.Text);
+				iIndex = aha.GetGridRowIndex(this.dgvMap,f.ItemControl.Text);
 				if (iIndex != -1)
 				{
 					this.dgvMap.CurrentCell = this.dgvMap[0,iIndex];
@@ -623,14 +630,14 @@ namespace taltaFen
 				if (f.ItemControl.Text == s) return;
 
 				int iIndex;
-				iIndex = this.aha.GetGridRowIndex(this.dgvMap, f.ItemControl.Text, this.dgvMap.CurrentRow.Index);
+				iIndex = aha.GetGridRowIndex(this.dgvMap, f.ItemControl.Text, this.dgvMap.CurrentRow.Index);
 				if (iIndex != -1)
 				{	
 					aha.doMsg(MessageBoxIcon.Information, "The map " + f.ItemControl.Text + " is already in the list.");
 					return;
 				}
 
-				DataRow dr = this.aha.GetGridCurrentDataTableRow(this.dgvMap);
+				DataRow dr = aha.GetGridCurrentDataTableRow(this.dgvMap);
 				dr[this.dMapName] = f.ItemControl.Text;
 
 				// Go to the next item, if we don't there will be an error, because
@@ -770,7 +777,7 @@ namespace taltaFen
 		/// </summary>
 		public void MapsEndEdit()
 		{
-			DataRow dr = this.aha.GetGridCurrentDataTableRow(this.dgvMap);
+			DataRow dr = aha.GetGridCurrentDataTableRow(this.dgvMap);
 			if (dr != null) dr.EndEdit();
 		}
 
@@ -1641,6 +1648,22 @@ namespace taltaFen
 			// eBotSkillDisplay
 			// 
 			this.eBotSkillDisplay.ColumnName = "ecnBotSkillDisplay";
+			// 
+			// dMaxTeamScore
+			// 
+			this.dMaxTeamScore.ColumnName = "dMaxTeamScore";
+			// 
+			// dGravity
+			// 
+			this.dGravity.ColumnName = "dGravity";
+			// The data sets are finished before any control binds to them: Mono checks a binding
+			// when it is added, .NET at EndInit.
+			((System.ComponentModel.ISupportInitialize)(this.dsDefault)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.dtDefault)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.dsMap)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.dtMap)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.dsBotSkill)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.dtBotSkill)).EndInit();
 			// 
 			// tabMap
 			// 
@@ -2609,10 +2632,6 @@ namespace taltaFen
 			this.lblBotSkill.Text = "&Skill Level:";
 			this.lblBotSkill.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
-			// dMaxTeamScore
-			// 
-			this.dMaxTeamScore.ColumnName = "dMaxTeamScore";
-			// 
 			// lblMapMaxTeamScore
 			// 
 			this.lblMapMaxTeamScore.Location = new System.Drawing.Point(180, 120);
@@ -2647,10 +2666,6 @@ namespace taltaFen
 			this.txtMapGravity.Size = new System.Drawing.Size(85, 20);
 			this.txtMapGravity.TabIndex = 25;
 			// 
-			// dGravity
-			// 
-			this.dGravity.ColumnName = "dGravity";
-			// 
 			// toggle
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -2658,8 +2673,8 @@ namespace taltaFen
 			this.ClientSize = new System.Drawing.Size(805, 423);
 			this.Name = "toggle";
 			this.Text = "teldeNor";
-			this.OnBeforeFormLoad += new taltaFen.baseMutator.LoadFormEventHandler(this.toggle_OnBeforeFormLoad);
-			this.OnAfterFormLoad += new taltaFen.baseMutator.LoadFormEventHandler(this.teldeNor_OnAfterFormLoad);
+			this.OnBeforeFormLoad += new taltaFen.LoadFormEventHandler(this.toggle_OnBeforeFormLoad);
+			this.OnAfterFormLoad += new taltaFen.LoadFormEventHandler(this.teldeNor_OnAfterFormLoad);
 			this.pnlBaseMutator.ResumeLayout(false);
 			this.pnlTree.ResumeLayout(false);
 			this.pnlBaseBottom.ResumeLayout(false);
@@ -2680,12 +2695,6 @@ namespace taltaFen
 			this.pnlUTFill.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.dsSetting)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.dtSetting)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.dsDefault)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.dtDefault)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.dsMap)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.dtMap)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.dsBotSkill)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.dtBotSkill)).EndInit();
 			this.tabMap.ResumeLayout(false);
 			this.pnlMapBase.ResumeLayout(false);
 			this.pnlMapFill.ResumeLayout(false);

@@ -2,8 +2,9 @@ using System.Windows.Forms;
 
 namespace taltaFen
 {
-    public class listTabItem
+    public class treeItem
     {
+        public enumTreeType TreeType;
         private string mValue;
         private string mText;
         public Panel mPanel;
@@ -33,8 +34,9 @@ namespace taltaFen
         /// <summary>
         /// Arguments are stored as given, with no null checks.
         /// </summary>
-        public listTabItem(TabPage ATabPage, Panel APanel, string AValue, string AText)
+        public treeItem(enumTreeType ATreeType, TabPage ATabPage, Panel APanel, string AValue, string AText)
         {
+            this.TreeType = ATreeType;
             this.mValue = AValue;
             this.mText = AText;
             this.mPanel = APanel;

@@ -1,0 +1,23 @@
+namespace taltaFen
+{
+    /// <summary>
+    /// Kept in the Tag of each file status row, so the row can be found again by its file type.
+    /// </summary>
+    public class fileStatusItem
+    {
+        private enumFileStatusType mFileStatusType;
+        private string mFileName;
+        public enumFileStatusType FileStatusType
+        {
+            get
+            {
+                return this.mFileStatusType;
+            }
+        }
+        public fileStatusItem(enumFileStatusType AFileStatusType, string AFileName)
+        {
+            this.mFileStatusType = AFileStatusType;
+            this.mFileName = AFileName;
+        }
+    }
+}
