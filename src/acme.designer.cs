@@ -241,7 +241,9 @@ namespace taltaFen
 				
 		void mnuHelpCHM_Click(object sender, EventArgs e)
 		{
-			System.Diagnostics.Process.Start(Application.StartupPath + "\\taltaFenEd.chm");
+			// Help opens the file in the HTML Help viewer, as the shell does on Windows; Mono's
+			// shell start refuses a file that is not a program.
+			Help.ShowHelp(this, Application.StartupPath + "\\taltaFenEd.chm");
 		}
 
 		void mnuToggle_Click(object sender, EventArgs e)

@@ -373,6 +373,13 @@ namespace taltaFen
 		{
 			e.Cancel = !DoClose();
 		}
+		/// <summary>
+		/// Closing validates only the active control, as on .NET. Mono's Form validates every
+		/// child on close, and each binding then writes its value back, so the settings would
+		/// count as changed after every save.
+		/// </summary>
+		public override bool ValidateChildren()
+		{ return Validate(); }
 		private void webAbout_DocumentCompleted( object sender, WebBrowserDocumentCompletedEventArgs e )
 		{
 			if( webAbout.Document == null || webAbout.Document.Body == null )

@@ -509,6 +509,11 @@ namespace taltaFen
 					// Save any changes that might have been made.
 					this.MapsEndEdit();
 
+					// Show the values as the rows now hold them. .NET shows a change made in a row
+					// at once; Mono only when the list is refreshed.
+					((CurrencyManager)this.BindingContext[this.dsDefault, "dtDefault"]).Refresh();
+					((CurrencyManager)this.BindingContext[this.dsMap, "dtMap"]).Refresh();
+
 					// Check the data set for changes like a partial save,
 					// and accept changes, so lines that wern't fixed
 					// are seen to be already in a "store" state, so that
@@ -654,13 +659,14 @@ namespace taltaFen
 		}
 
 		/// <summary>
-		/// Removing a bound grid row deletes its DataRow, which is kept as Deleted until changes
+		/// The current map's DataRow is deleted, which takes its row off the grid too (Mono's grid,
+		/// asked to remove its own row, leaves the DataRow). It is kept as Deleted until changes
 		/// are accepted. Save and validation skip it.
 		/// </summary>
 		private void btnDeleteMap_Click(object sender, EventArgs e)
 		{
 			if (this.dgvMap.RowCount == 0) return;
-			this.dgvMap.Rows.RemoveAt(this.dgvMap.CurrentRow.Index);
+			aha.GetGridCurrentDataTableRow(this.dgvMap).Delete();
 			if (this.dgvMap.RowCount == 0)
 				LockMapControls(true);
 		}
