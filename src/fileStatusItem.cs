@@ -6,7 +6,6 @@ namespace taltaFen
     public class fileStatusItem
     {
         private enumFileStatusType mFileStatusType;
-        private string mFileName;
         public enumFileStatusType FileStatusType
         {
             get
@@ -17,7 +16,6 @@ namespace taltaFen
         public fileStatusItem(enumFileStatusType AFileStatusType, string AFileName)
         {
             this.mFileStatusType = AFileStatusType;
-            this.mFileName = AFileName;
         }
     }
 }

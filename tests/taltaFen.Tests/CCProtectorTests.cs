@@ -17,7 +17,7 @@ namespace taltaFen.Tests
                 CCProtector f = app.Open<CCProtector>("mnuCCProtector");
                 Assert.Equal("30", TestApp.Get<System.Windows.Forms.TextBox>(f, "txtGuardTime").Text);
                 TestApp.Page(f, "file status");
-                Assert.Equal("UnrealTournament.ini  (settings)|A portion of the settings are present in this file.", DeathScreamDampenerTests.Rows(f)[2]);
+                Assert.Equal("UnrealTournament.ini  (settings)|A portion of the settings are present in this file.", TestApp.Rows(f)[2]);
                 TestApp.Page(f, "settings");
                 TestApp.Type(f, "txtGuardTime", "20");
                 f.ApplyButton.PerformClick();
@@ -34,7 +34,7 @@ namespace taltaFen.Tests
 
                 TestApp.Page(f, "settings");
                 TestApp.Page(f, "file status");
-                Assert.Equal("UnrealTournament.ini  (settings)|The settings are present in this file.", DeathScreamDampenerTests.Rows(f)[2]);
+                Assert.Equal("UnrealTournament.ini  (settings)|The settings are present in this file.", TestApp.Rows(f)[2]);
                 f.CloseButton.PerformClick();
                 f = app.Open<CCProtector>("mnuCCProtector");
                 Assert.Equal("20", TestApp.Get<System.Windows.Forms.TextBox>(f, "txtGuardTime").Text);

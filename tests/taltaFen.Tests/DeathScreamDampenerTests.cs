@@ -67,10 +67,10 @@ namespace taltaFen.Tests
                     "medDeathScreamDampener100.int|This file will be copied to",
                     "medDeathScreamDampener100.u|This file will be copied to",
                     "medDeathScreamDampener.ini|This file will be created in",
-                    "UnrealTournament.ini  (system)|The required keys will be written to this file" }, Rows(f));
+                    "UnrealTournament.ini  (system)|The required keys will be written to this file" }, TestApp.Rows(f));
 
                 TestApp.Get<CheckBox>(f, "chkApplyUT").Checked = false;
-                Assert.Equal("The required keys are not in this file", Rows(f)[3].Split('|')[1]);
+                Assert.Equal("The required keys are not in this file", TestApp.Rows(f)[3].Split('|')[1]);
                 Assert.Contains("writeToUTDSD=false", File.ReadAllLines(TestApp.IniPath));
 
                 f.ApplyButton.PerformClick();
@@ -80,7 +80,7 @@ namespace taltaFen.Tests
                     "medDeathScreamDampener100.int|This file exists in",
                     "medDeathScreamDampener100.u|This file exists in",
                     "medDeathScreamDampener.ini|This file exists in",
-                    "UnrealTournament.ini  (system)|The required keys are not in this file" }, Rows(f));
+                    "UnrealTournament.ini  (system)|The required keys are not in this file" }, TestApp.Rows(f));
                 Assert.DoesNotContain("ServerPackages=medDeathScreamDampener100", File.ReadAllLines(app.SystemFile("UnrealTournament.ini")));
             }
         }
@@ -140,18 +140,6 @@ namespace taltaFen.Tests
                 Assert.Equal(new[] { "[Engine.GameInfo]", "bLowGore=False", "", "[Engine.GameEngine]", "ServerPackages=medDeathScreamDampener100" },
                     File.ReadAllLines(app.SystemFile("UnrealTournament.ini")));
             }
-        }
-
-        internal static string[] Rows(baseMutator AForm)
-        {
-            return TestApp.Get<ListView>(AForm, "lstFileStatus").Items.Cast<ListViewItem>()
-                .Select(i => i.SubItems[1].Text + "|" + Cut(i.SubItems[2].Text)).ToArray();
-        }
-
-        private static string Cut(string s)
-        {
-            int i = s.IndexOf(" the \"");
-            return i == -1 ? s : s.Substring(0, i);
         }
     }
 }

@@ -97,6 +97,19 @@ namespace taltaFen.Tests
             Application.DoEvents();
         }
 
+        /// <summary>The file status rows as "file|status", the status cut before its folder.</summary>
+        public static string[] Rows(baseMutator AForm)
+        {
+            return Get<ListView>(AForm, "lstFileStatus").Items.Cast<ListViewItem>()
+                .Select(i => i.SubItems[1].Text + "|" + Cut(i.SubItems[2].Text)).ToArray();
+        }
+
+        private static string Cut(string s)
+        {
+            int i = s.IndexOf(" the \"");
+            return i == -1 ? s : s.Substring(0, i);
+        }
+
         public void Dispose()
         {
             Dialogs.Dispose();

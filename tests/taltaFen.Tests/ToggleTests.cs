@@ -142,12 +142,12 @@ namespace taltaFen.Tests
                 app.Start();
                 toggle f = app.Open<toggle>("mnuToggle");
                 TestApp.Page(f, "file status");
-                Assert.Equal("medToggle.ini|This file will be created in", DeathScreamDampenerTests.Rows(f)[2]);
+                Assert.Equal("medToggle.ini|This file will be created in", TestApp.Rows(f)[2]);
                 f.ApplyButton.PerformClick();
                 TestApp.Page(f, "defaults");
                 TestApp.Type(f, "txtTimeLimit", "15");
                 TestApp.Page(f, "file status");
-                Assert.Equal("medToggle.ini|This file exists and has pending changes.", DeathScreamDampenerTests.Rows(f)[2]);
+                Assert.Equal("medToggle.ini|This file exists and has pending changes.", TestApp.Rows(f)[2]);
 
                 app.Dialogs.Answer(Dialogs.Click("Cancel"), Dialogs.Click("No"));
                 f.CloseButton.PerformClick();
