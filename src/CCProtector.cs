@@ -133,9 +133,9 @@ namespace taltaFen
             }
             try
             {
-                // Convert.ToDecimal follows the current culture, so the accepted decimal separator
-                // depends on it.
-                decimal num = Convert.ToDecimal(AValue);
+                // Parsed with the invariant culture, as the ini file writes a period whatever the
+                // machine's regional settings.
+                decimal num = Convert.ToDecimal(AValue, System.Globalization.CultureInfo.InvariantCulture);
                 if ((num < 0M) || (num > 60M))
                 {
                     AValue = ADefault;
@@ -165,7 +165,7 @@ namespace taltaFen
             }
             try
             {
-                decimal num = Convert.ToDecimal(AValue);
+                decimal num = Convert.ToDecimal(AValue, System.Globalization.CultureInfo.InvariantCulture);
                 if ((num < 0M) || (num >= 199M))
                 {
                     AValue = ADefault;

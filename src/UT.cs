@@ -163,9 +163,9 @@ namespace taltaFen
             }
             try
             {
-                // Parsed with the current culture, so the decimal separator follows the machine's
-                // regional settings.
-                decimal speed = Convert.ToDecimal(AValue);
+                // Parsed with the invariant culture, as the ini files write a period whatever the
+                // machine's regional settings.
+                decimal speed = Convert.ToDecimal(AValue, System.Globalization.CultureInfo.InvariantCulture);
                 // The accepted range is above 0 up to and including 2: "0" and "2.5" fall back,
                 // "2" is kept.
                 if ((speed <= 0) || (speed > 2))
@@ -217,7 +217,7 @@ namespace taltaFen
             }
             try
             {
-                decimal AC = Convert.ToDecimal(AValue);
+                decimal AC = Convert.ToDecimal(AValue, System.Globalization.CultureInfo.InvariantCulture);
                 // The accepted range is 0 to 1 inclusive.
                 if ((AC < 0) || (AC > 1))
                 {
@@ -446,7 +446,7 @@ namespace taltaFen
             }
             try
             {
-                decimal FF = Convert.ToDecimal(AValue);
+                decimal FF = Convert.ToDecimal(AValue, System.Globalization.CultureInfo.InvariantCulture);
                 // The accepted range is 0 to 1 inclusive.
                 if ((FF < 0) || (FF > 1))
                 {

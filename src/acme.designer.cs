@@ -151,6 +151,8 @@ namespace taltaFen
 			}
 			finally
 			{
+				if (RootKey != null)
+					RootKey.Close();
 				RootKey = null;
 				LStringCollection = null;
 			}
@@ -188,11 +190,11 @@ namespace taltaFen
 			{
 				return;
 			}
-			LS = LS.Substring(i + lookFor.Length, 4);
+			LS = LS.Substring(i + lookFor.Length, Math.Min(4, LS.Length - i - lookFor.Length));
 			try
 			{
-				double LNet = Convert.ToDouble(LS);
-				double LMe = Convert.ToDouble(global.gAppVersion);
+				double LNet = Convert.ToDouble(LS, System.Globalization.CultureInfo.InvariantCulture);
+				double LMe = Convert.ToDouble(global.gAppVersion, System.Globalization.CultureInfo.InvariantCulture);
 				
 				if (LNet > LMe)
 				{
@@ -480,7 +482,15 @@ namespace taltaFen
 		
 		void mnuFileTest_Click(object sender, EventArgs e)
 		{
-			StreamWriter SW = new StreamWriter(@"C:\temp\meded\a.ini");
+			try
+			{
+				StreamWriter SW = new StreamWriter(@"C:\temp\meded\a.ini");
+				SW.Close();
+			}
+			catch (Exception LE)
+			{
+				aha.doException(LE);
+			}
 		}
 		
 		protected override void Dispose(bool disposing)

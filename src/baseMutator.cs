@@ -195,9 +195,9 @@ namespace taltaFen
 							enumSettingDataMode.unrealTournamentINI )
 						{
 							// Only the lines between this add-on's section header and the next
-							// blank line are kept, so the shared file's other sections never reach
-							// the settings row. A missing section leaves the list empty and the
-							// defaults stand.
+							// blank line or section header are kept, so the shared file's other
+							// sections never reach the settings row. A missing section leaves the
+							// list empty and the defaults stand.
 							int iindex = saSettings.IndexOf( GetINISection() );
 							if( iindex == -1 )
 							{
@@ -209,7 +209,7 @@ namespace taltaFen
 								++iindex;
 								while( iindex < saSettings.Count )
 								{
-									if( saSettings[ iindex ] != "" )
+									if( saSettings[ iindex ] != "" && !saSettings[ iindex ].StartsWith( "[" ) )
 										saTemp.Add( saSettings[ iindex ] );
 									else
 										break;
@@ -495,6 +495,8 @@ namespace taltaFen
 			catch { return false; }
 			finally
 			{
+				if( swOutput != null )
+					swOutput.Close();
 				swOutput = null;
 				scFile = null;
 			}
@@ -909,14 +911,23 @@ namespace taltaFen
 				if( !aha.CreateFile( sINT ) )
 					return;
 
-				StreamWriter sw = new StreamWriter( sINT );
-				sw.WriteLine( "[Public]" );
-				sw.WriteLine( "Object=(Name=" +
-				   mMutatorName + mMutatorVersion + "." +
-				   mMutatorName +
-				   ",Class=Class,MetaClass=Engine.Mutator,Description=\"" +
-				   mMutatorName + mMutatorVersion + "\")" );
-				sw.Close();
+				try
+				{
+					using( StreamWriter sw = new StreamWriter( sINT ) )
+					{
+						sw.WriteLine( "[Public]" );
+						sw.WriteLine( "Object=(Name=" +
+						   mMutatorName + mMutatorVersion + "." +
+						   mMutatorName +
+						   ",Class=Class,MetaClass=Engine.Mutator,Description=\"" +
+						   mMutatorName + mMutatorVersion + "\")" );
+					}
+				}
+				catch( Exception e )
+				{
+					aha.doException( e );
+					return;
+				}
 				ListViewItem lvi = GetFileStatusItemByType
 								 ( enumFileStatusType.publish );
 				if( lvi != null )
@@ -979,8 +990,9 @@ namespace taltaFen
 					UpdateSettingFileStatus();
 				SafeAddINTFile();
 				SafeAddUScript();
-				if( chkApplyUT.Checked && GetTreeItemIndexByType( enumTreeType.system ) != -1 )
-					WriteToUT();
+				if( chkApplyUT.Checked && GetTreeItemIndexByType( enumTreeType.system ) != -1
+				 && !WriteToUT() )
+					aha.doMsg( MessageBoxIcon.Hand, "Sorry, could not write the keys to " + UT.UT_INI + "." );
 			}
 		}
 
@@ -1155,6 +1167,8 @@ namespace taltaFen
 			}
 			finally
 			{
+				if( swOut != null )
+					swOut.Close();
 				swOut = null;
 				saFile = null;
 			}
@@ -1174,7 +1188,11 @@ namespace taltaFen
 					ShowGoodDataResult( s );
 					return false;
 				}
+				// SaveSettings turns Apply off only once the file is written, so a failed save
+				// keeps the form open with the edits.
+				ApplyButton.Enabled = true;
 				SaveSettings();
+				return !ApplyButton.Enabled;
 			}
 			return true;
 		}

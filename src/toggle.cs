@@ -758,6 +758,8 @@ namespace taltaFen
 			txtMapTimeLimit.ReadOnly = ALock;
 			txtMapFriendlyFire.ReadOnly = ALock;
 			txtMapFragLimit.ReadOnly = ALock;
+			txtMapMaxTeamScore.ReadOnly = ALock;
+			txtMapGravity.ReadOnly = ALock;
 			cboMapTranslocator.Enabled = !ALock;
 			cboMapBotSkill.Enabled = !ALock;
 			cboMapWeaponStay.Enabled = !ALock;
@@ -1033,7 +1035,7 @@ namespace taltaFen
 			{ 
 				aha.doException(ex, MessageBoxIcon.Error, "An error was encountered while trying to save the settings"); 
 			}
-			finally {sw=null;sc=null;}
+			finally {if (sw != null) sw.Close(); sw=null;sc=null;}
 		}
 
 		/// <summary>

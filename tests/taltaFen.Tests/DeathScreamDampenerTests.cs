@@ -105,11 +105,19 @@ namespace taltaFen.Tests
 
                 f = app.Open<DeathScreamDampener>("mnuDeathScreamDampener");
                 TestApp.Type(f, "cboServerScreamLevel", "DEATHCRY_Normal");
+                // A save that fails keeps the form open with the edits.
+                Directory.CreateDirectory(app.SystemFile("medDeathScreamDampener.ini"));
+                app.Dialogs.Answer(Dialogs.Click("Yes"), Dialogs.Click("OK"));
+                f.CloseButton.PerformClick();
+                Assert.False(f.IsDisposed);
+                Directory.Delete(app.SystemFile("medDeathScreamDampener.ini"));
+
                 app.Dialogs.Answer(Dialogs.Click("Yes"));
                 f.CloseButton.PerformClick();
                 Assert.True(f.IsDisposed);
                 Assert.Contains("ServerDeathCryType=DEATHCRY_Normal", File.ReadAllLines(app.SystemFile("medDeathScreamDampener.ini")));
-                Assert.Equal(Enumerable.Repeat("Do you wish to save your changes?", 3), app.Dialogs.Shown);
+                Assert.Equal(4, app.Dialogs.Shown.Count(s => s == "Do you wish to save your changes?"));
+                Assert.Equal(5, app.Dialogs.Shown.Count);
             }
         }
 

@@ -112,25 +112,36 @@ namespace taltaFen.Tests
         [Fact]
         public void BadValuesInItsIniAreCorrectedOnLoadWithANote()
         {
-            using (TestApp app = new TestApp())
+            // A machine whose decimal separator is a comma still reads the file's periods.
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
             {
-                File.WriteAllLines(app.SystemFile("medToggle.ini"), new[] { "[medToggle100.medToggle]", "cGameSpeed=9", "cBotSkill=3",
-                    "cMap[0]=DM-Deck16,maybe,0.5,2,,,,,,,,,,", "cMap[1]=,true", "cMap[2]=CTF-Face,true" });
-                app.Start();
-                toggle f = app.Open<toggle>("mnuToggle");
+                using (TestApp app = new TestApp())
+                {
+                    File.WriteAllLines(app.SystemFile("medToggle.ini"), new[] { "[medToggle100.medToggle]", "cGameSpeed=9", "cAirControl=0.5", "cBotSkill=3",
+                        "cMap[0]=DM-Deck16,maybe,0.5,2,,,,,,,,,,", "cMap[1]=,true", "cMap[2]=CTF-Face,true" });
+                    app.Start();
+                    toggle f = app.Open<toggle>("mnuToggle");
 
-                Assert.Equal("1", TestApp.Get<TextBox>(f, "txtGameSpeed").Text);
-                Assert.Equal("skilled", TestApp.Get<ComboBox>(f, "cboSkillLevel").Text);
-                Assert.Equal("Note: at least one of the values in medToggle.ini was invalid and has been corrected.", f.NoteLabel.Text);
-                TestApp.Page(f, "map specific");
-                Assert.Equal(new[] { "DM-Deck16", "CTF-Face" }, Maps(f));
-                Assert.Equal("", TestApp.Get<ComboBox>(f, "cboMapTranslocator").Text);
-                Assert.Equal("0.5", TestApp.Get<TextBox>(f, "txtMapGameSpeed").Text);
-                Assert.Equal("", TestApp.Get<TextBox>(f, "txtMapAirControl").Text);
+                    Assert.Equal("1", TestApp.Get<TextBox>(f, "txtGameSpeed").Text);
+                    Assert.Equal("0.5", TestApp.Get<TextBox>(f, "txtAirControl").Text);
+                    Assert.Equal("skilled", TestApp.Get<ComboBox>(f, "cboSkillLevel").Text);
+                    Assert.Equal("Note: at least one of the values in medToggle.ini was invalid and has been corrected.", f.NoteLabel.Text);
+                    TestApp.Page(f, "map specific");
+                    Assert.Equal(new[] { "DM-Deck16", "CTF-Face" }, Maps(f));
+                    Assert.Equal("", TestApp.Get<ComboBox>(f, "cboMapTranslocator").Text);
+                    Assert.Equal("0.5", TestApp.Get<TextBox>(f, "txtMapGameSpeed").Text);
+                    Assert.Equal("", TestApp.Get<TextBox>(f, "txtMapAirControl").Text);
 
-                f.ApplyButton.PerformClick();
-                string[] ini = File.ReadAllLines(app.SystemFile("medToggle.ini"));
-                Assert.Equal(new[] { "cMap[0]=DM-Deck16,,0.5,,,,,,,,,,,", "cMap[1]=CTF-Face,true,,,,,,,,,,,," }, ini.Skip(23).Take(2));
+                    f.ApplyButton.PerformClick();
+                    string[] ini = File.ReadAllLines(app.SystemFile("medToggle.ini"));
+                    Assert.Equal(new[] { "cMap[0]=DM-Deck16,,0.5,,,,,,,,,,,", "cMap[1]=CTF-Face,true,,,,,,,,,,,," }, ini.Skip(23).Take(2));
+                }
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
             }
         }
 

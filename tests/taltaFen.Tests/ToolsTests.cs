@@ -26,8 +26,8 @@ namespace taltaFen.Tests
                 Assert.True(File.Exists(other + "/System/medDeathScreamDampener.ini"));
 
                 app.Menu("mnuSetUTDirectory");
-                Assert.Equal("You must close any open mutator windows before setting the UT directory.", app.Dialogs.Shown.Last());
-                Assert.Equal(2, app.Dialogs.Shown.Count);
+                Assert.Equal(new[] { "Sorry, could not write the keys to UnrealTournament.ini.",
+                    "You must close any open mutator windows before setting the UT directory." }, app.Dialogs.Shown.Skip(1));
             }
         }
 
