@@ -1,6 +1,5 @@
 using System;
-using System.Collections
-				.Specialized;
+using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Data;
 using System.IO;
@@ -105,8 +104,7 @@ namespace taltaFen
 					return;
 
 				string sUTDirectory = UT.DoUTSystemDirectorySafetyCheck
-					( dad()
-                    .GetSetting( dad().utDirectory ) );
+					( dad().GetSetting( dad().utDirectory ) );
 				if( sUTDirectory == "" )
 				{
 					mClose = true;
