@@ -434,7 +434,6 @@ namespace taltaFen
 					sCurrentSection = sUTString;
 					else if( sUTString != "" && sCurrentSection != "" )
 					{
-						string sToInsert = sUTString;
 						//what is the index of the Section in question
 						int sectionIndex = scFile.IndexOf( sCurrentSection );
 						// A missing section is appended at the end of the file after a blank
@@ -443,7 +442,7 @@ namespace taltaFen
 						{
 							scFile.Add( "" );
 							scFile.Add( sCurrentSection );
-							scFile.Add( sToInsert );
+							scFile.Add( sUTString );
 						}
 						else
 						{
@@ -453,7 +452,7 @@ namespace taltaFen
 							int firstBlankIndex = -1;
 							while( !foundIt && !foundNextSection && sectionIndex < scFile.Count )
 							{
-								foundIt = scFile[ sectionIndex ] == sToInsert;
+								foundIt = scFile[ sectionIndex ] == sUTString;
 								if( !foundIt )
 								{
 									foundNextSection = scFile[ sectionIndex ].StartsWith( "[" )
@@ -474,7 +473,7 @@ namespace taltaFen
 								// appended.
 								if( firstBlankIndex == -1 )
 									firstBlankIndex = sectionIndex;
-								scFile.Insert( firstBlankIndex, sToInsert );
+								scFile.Insert( firstBlankIndex, sUTString );
 							}
 						}
 					}
@@ -672,47 +671,41 @@ namespace taltaFen
 				}
 
 				string sCurrentSection = "";
-				bool allGood = false;
-				// allGood here means at least one key is missing; the loop stops at the first
-				// missing key or missing section.
+				bool keyMissing = false;
+				// The loop stops at the first missing key or missing section.
 				for( int iRowLoop = 0;
-					iRowLoop < lstUT.Items.Count && !allGood; ++iRowLoop )
+					iRowLoop < lstUT.Items.Count && !keyMissing; ++iRowLoop )
 				{
 					string sUTString = lstUT.Items[ iRowLoop ].ToString();
 					if( sUTString.StartsWith( "[" ) && sUTString.EndsWith( "]" ) )
 						sCurrentSection = sUTString;
 					else if( sUTString != "" && sCurrentSection != "" )
 					{
-						string sToInsert = sUTString;
 						//what is the index of the Section in question
 						int sectionIndex = scFile.IndexOf( sCurrentSection );
 						if( sectionIndex == -1 ) //the Section doesn't exist
-							allGood = true;
+							keyMissing = true;
 						else
 						{
 							++sectionIndex;
 							bool foundIt = false;
 							bool foundNextSection = false;
-							int firstBlankIndex = -1;
 							while( !foundIt && !foundNextSection && sectionIndex < scFile.Count )
 							{
-								foundIt = scFile[ sectionIndex ] == sToInsert;
+								foundIt = scFile[ sectionIndex ] == sUTString;
 								if( !foundIt )
 								{
 									foundNextSection = scFile[ sectionIndex ].StartsWith( "[" )
 										&& scFile[ sectionIndex ].EndsWith( "]" );
-									if( firstBlankIndex == -1 )
-									 if( ( foundNextSection || scFile[ sectionIndex ] == "" ) )
-											firstBlankIndex = sectionIndex;
 									++sectionIndex;
 								}
 							}
-							allGood = !foundIt;
+							keyMissing = !foundIt;
 						}
 					}
 				}
 
-				if( allGood )
+				if( keyMissing )
 				{
 					if( chkApplyUT.Checked )
 					{
@@ -1249,8 +1242,8 @@ namespace taltaFen
 			}
 			else
 			{
-				bool doMeanStuff = aha.GoodFile( sTargetLocation + UT.UT_INI );
-				if( !doMeanStuff )
+				bool utIniExists = aha.GoodFile( sTargetLocation + UT.UT_INI );
+				if( !utIniExists )
 				{
 					lvi.SubItems[ INDEX_FILE_STATUS ].Text =
 						"This file was not found in the \"" + sTargetLocation + "\" directory. Your settings will not be saved. " +
