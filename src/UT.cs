@@ -351,14 +351,14 @@ namespace taltaFen
         {
             // The default depends on the game type: DM 30, CTF 5, and every other type 100. It is
             // used only when AValue is empty or rejected.
-            string MaxValue;
+            string DefaultScore;
             switch (AGameType)
             {
-                case enumUTGameType.DM: MaxValue = "30"; break;
-                case enumUTGameType.CTF: MaxValue = "5"; break;
-                default: MaxValue = "100"; break;
+                case enumUTGameType.DM: DefaultScore = "30"; break;
+                case enumUTGameType.CTF: DefaultScore = "5"; break;
+                default: DefaultScore = "100"; break;
             }
-            return FixMaxTeamScore(AValue, MaxValue);
+            return FixMaxTeamScore(AValue, DefaultScore);
         }
         /// <summary>
         /// Correct MaxScore used in UT2 game settings.
