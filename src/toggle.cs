@@ -26,8 +26,8 @@ namespace taltaFen
 		private string TREE_DEFAULTS = "defaults";
 		private string TREE_MAP_SPECIFIC = "map specific";
 		/// <summary>
-		/// This limits how many map lines are read on load. btnAddMap_Click checks its own limit of
-		/// 255.
+		/// This limits how many map lines are read on load, and how many maps btnAddMap_Click lets
+		/// the list hold.
 		/// </summary>
 		private int MAX_MAPS_ALLOWED = 255;
 
@@ -564,8 +564,8 @@ namespace taltaFen
 		/// </summary>
 		private void btnAddMap_Click(object sender, EventArgs e)
 		{
-			// This is the same limit as the load cap, so a saved list can be read back in full.
-			if (this.dgvMap.RowCount >= 255)
+			// This is the load cap, so a saved list can be read back in full.
+			if (this.dgvMap.RowCount >= this.MAX_MAPS_ALLOWED)
 			{
 				aha.doMsg(MessageBoxIcon.Information,"You have reached the maximum number of maps this mutator can save  :("+Environment.NewLine+Environment.NewLine+"If you will have to either remove a map, or edit an existing one.");
 				return;
