@@ -822,96 +822,96 @@ namespace taltaFen
 		protected override string GoodData() 
 		{
 			string s = "";
-			string sName;
+			string sValue;
 			// Assumes the defaults row exists. It is added in teldeNor_OnAfterFormLoad.
 			DataRow dr = dtDefault.Rows[0];
 
-			sName = dr[bLogInfo].ToString();
-			if (sName != UT.FixBoolean(sName,""))
+			sValue = dr[bLogInfo].ToString();
+			if (sValue != UT.FixBoolean(sValue,""))
 				s = s + "The value for Log Info must be true or false." + Environment.NewLine;
 
-			sName = dr[bLogErrors].ToString();
-			if (sName != UT.FixBoolean(sName,""))
+			sValue = dr[bLogErrors].ToString();
+			if (sValue != UT.FixBoolean(sValue,""))
 				s = s + "The value for Log Errors must be true or false." + Environment.NewLine;
 
-			sName = dr[DMTranslocator].ToString();
-			if (sName != UT.FixBoolean(sName,""))
+			sValue = dr[DMTranslocator].ToString();
+			if (sValue != UT.FixBoolean(sValue,""))
 				s = s + "The default DM Translocator must be true or false." + Environment.NewLine;
 
-			sName = dr[TDMTranslocator].ToString();
-			if (sName != UT.FixBoolean(sName,""))
+			sValue = dr[TDMTranslocator].ToString();
+			if (sValue != UT.FixBoolean(sValue,""))
 				s = s + "The default TDMTranslocator must be true or false." + Environment.NewLine;
 
-			sName = dr[LMSTranslocator].ToString();
-			if (sName != UT.FixBoolean(sName,""))
+			sValue = dr[LMSTranslocator].ToString();
+			if (sValue != UT.FixBoolean(sValue,""))
 				s = s + "The default LMS Translocator must be true or false." + Environment.NewLine;
 
-			sName = dr[ASTranslocator].ToString();
-			if (sName != UT.FixBoolean(sName,""))
+			sValue = dr[ASTranslocator].ToString();
+			if (sValue != UT.FixBoolean(sValue,""))
 				s = s + "The default AS Translocator must be true or false." + Environment.NewLine;
 
-			sName = dr[CTFTranslocator].ToString();
-			if (sName != UT.FixBoolean(sName,""))
+			sValue = dr[CTFTranslocator].ToString();
+			if (sValue != UT.FixBoolean(sValue,""))
 				s = s + "The default CTF Translocator must be true or false." + Environment.NewLine;
 
-			sName = dr[DOMTranslocator].ToString();
-			if (sName != UT.FixBoolean(sName,""))
+			sValue = dr[DOMTranslocator].ToString();
+			if (sValue != UT.FixBoolean(sValue,""))
 				s = s + "The default DOM Translocator must be true or false." + Environment.NewLine;
 
-			sName = dr[cGameSpeed].ToString();
-			if (sName != UT.FixGameSpeed(sName))
+			sValue = dr[cGameSpeed].ToString();
+			if (sValue != UT.FixGameSpeed(sValue))
 				s = s + "The default Game Speed must be greater than 0 and less than or equal to 2." + Environment.NewLine;
-			sName = dr[cAirControl].ToString();
+			sValue = dr[cAirControl].ToString();
 
-			if (sName != UT.FixAirControl(sName))
+			if (sValue != UT.FixAirControl(sValue))
 				s = s + "The default Air Control must be greater than or equal to 0 and less than or equal to 1." + Environment.NewLine;
 
-			sName = dr[cBotSkill].ToString();
-			if (sName != UT.FixBotSkill(sName))
+			sValue = dr[cBotSkill].ToString();
+			if (sValue != UT.FixBotSkill(sValue))
 				s = s + "The default Bot Skill Level must be specified." + Environment.NewLine;
 
-			sName = dr[cMinPlayers].ToString();
-			if (sName != UT.FixMinPlayers(sName))
+			sValue = dr[cMinPlayers].ToString();
+			if (sValue != UT.FixMinPlayers(sValue))
 				s = s + "The default Min Players must be greater than or equal to 0 and less than or equal to 32." + Environment.NewLine;
 
-			sName = dr[cFragLimit].ToString();
-			if (sName != UT.FixMaxTeamScore(sName, UT.enumUTGameType.DM))
+			sValue = dr[cFragLimit].ToString();
+			if (sValue != UT.FixMaxTeamScore(sValue, UT.enumUTGameType.DM))
 				s = s + "The default Frag Limit must be greater than 0 and less than 1000." + Environment.NewLine;
 
-			sName = dr[TDMMaxTeamScore].ToString();
-			if (sName != UT.FixMaxTeamScore(sName, UT.enumUTGameType.TDM))
+			sValue = dr[TDMMaxTeamScore].ToString();
+			if (sValue != UT.FixMaxTeamScore(sValue, UT.enumUTGameType.TDM))
 				s = s + "The default TDM Max Team Score must be greater than 0 and less than 1000." + Environment.NewLine;
 
-			sName = dr[CTFMaxTeamScore].ToString();
-			if (sName != UT.FixMaxTeamScore(sName, UT.enumUTGameType.CTF))
+			sValue = dr[CTFMaxTeamScore].ToString();
+			if (sValue != UT.FixMaxTeamScore(sValue, UT.enumUTGameType.CTF))
 				s = s + "The default CTF Max Team Score must be greater than 0 and less than 1000." + Environment.NewLine;
 
-			sName = dr[DOMMaxTeamScore].ToString();
-			if (sName != UT.FixMaxTeamScore(sName, UT.enumUTGameType.DOM))
+			sValue = dr[DOMMaxTeamScore].ToString();
+			if (sValue != UT.FixMaxTeamScore(sValue, UT.enumUTGameType.DOM))
 				s = s + "The default DOM Max Team Score must be greater than 0 and less than 1000." + Environment.NewLine;
 
-			sName = dr[cTimeLimit].ToString();
-			if (sName != UT.FixTimeLimit(sName))
+			sValue = dr[cTimeLimit].ToString();
+			if (sValue != UT.FixTimeLimit(sValue))
 				s = s + "The default Time Limit must be greater than or equal to 0 and less than 1000." + Environment.NewLine;
 
-			sName = dr[cWeaponStay].ToString();
-			if (sName != UT.FixBoolean(sName,""))
+			sValue = dr[cWeaponStay].ToString();
+			if (sValue != UT.FixBoolean(sValue,""))
 				s = s + "The default Weapon Stay must be true or false." + Environment.NewLine;
 
-			sName = dr[cForceRespawn].ToString();
-			if (sName != UT.FixBoolean(sName,""))
+			sValue = dr[cForceRespawn].ToString();
+			if (sValue != UT.FixBoolean(sValue,""))
 				s = s + "The default Force Respawn must be true or false." + Environment.NewLine;
 
-			sName = dr[cForceTeamBalance].ToString();
-			if (sName != UT.FixBoolean(sName,""))
+			sValue = dr[cForceTeamBalance].ToString();
+			if (sValue != UT.FixBoolean(sValue,""))
 				s = s + "The default Force Team Balance must be true or false." + Environment.NewLine;
 
-			sName = dr[cFriendlyFire].ToString();
-			if (sName != UT.FixFriendlyFire(sName))
+			sValue = dr[cFriendlyFire].ToString();
+			if (sValue != UT.FixFriendlyFire(sValue))
 				s = s + "The default Friendly Fire must be greater than or equal to 0 and less than or equal to 1." + Environment.NewLine;
 
-			sName = dr[cGravity].ToString();
-			if (sName != UT.FixGravity(sName))
+			sValue = dr[cGravity].ToString();
+			if (sValue != UT.FixGravity(sValue))
 				s = s + "The default Gravity must be greater than 0 and less than or equal to 1000." + Environment.NewLine;
 
 			for (int i = 0; i < this.dtMap.Rows.Count; i++)
@@ -923,36 +923,36 @@ namespace taltaFen
 					// The per-map checks pass "" as the second argument, the same as when loading.
 					// Map translocator, bot skill and the true/false map fields are not checked
 					// here.
-					sName = dr[this.dGameSpeed].ToString();
-					if (sName != UT.FixGameSpeed(sName,""))
+					sValue = dr[this.dGameSpeed].ToString();
+					if (sValue != UT.FixGameSpeed(sValue,""))
 						s = s + "The " + dr[this.dMapName].ToString() + " Game Speed must be greater than 0 and less than or equal to 2." + Environment.NewLine;
 
-					sName = dr[this.dAirControl].ToString();
-					if (sName != UT.FixAirControl(sName,""))
+					sValue = dr[this.dAirControl].ToString();
+					if (sValue != UT.FixAirControl(sValue,""))
 						s = s + "The " + dr[this.dMapName].ToString() + " Air Control must be greater than or equal to 0 and less than or equal to 1." + Environment.NewLine;
 
-					sName = dr[this.dMinPlayers].ToString();
-					if (sName != UT.FixMinPlayers(sName,""))
+					sValue = dr[this.dMinPlayers].ToString();
+					if (sValue != UT.FixMinPlayers(sValue,""))
 						s = s + "The " + dr[this.dMapName].ToString() + " Min Players must be greater than or equal to 0 and less than or equal to 32." + Environment.NewLine;
 
-					sName = dr[this.dMaxTeamScore].ToString();
-					if (sName != UT.FixMaxTeamScore(sName,""))
+					sValue = dr[this.dMaxTeamScore].ToString();
+					if (sValue != UT.FixMaxTeamScore(sValue,""))
 						s = s + "The " + dr[this.dMapName].ToString() + " Max Team Score must be greater than 0 and less than 1000." + Environment.NewLine;
 
-					sName = dr[this.dTimeLimit].ToString();
-					if (sName != UT.FixTimeLimit(sName,""))
+					sValue = dr[this.dTimeLimit].ToString();
+					if (sValue != UT.FixTimeLimit(sValue,""))
 						s = s + "The " + dr[this.dMapName].ToString() + " Time Limit must be greater than or equal to 0 and less than 1000." + Environment.NewLine;
 
-					sName = dr[this.dFriendlyFire].ToString();
-					if (sName != UT.FixFriendlyFire(sName,""))
+					sValue = dr[this.dFriendlyFire].ToString();
+					if (sValue != UT.FixFriendlyFire(sValue,""))
 						s = s + "The " + dr[this.dMapName].ToString() + " Friendly Fire must be greater than or equal to 0 and less than or equal to 1." + Environment.NewLine;
 
-					sName = dr[this.dFragLimit].ToString();
-					if (sName != UT.FixMaxTeamScore(sName,""))
+					sValue = dr[this.dFragLimit].ToString();
+					if (sValue != UT.FixMaxTeamScore(sValue,""))
 						s = s + "The " + dr[this.dMapName].ToString() + " Frag Limit must be greater than 0 and less than 1000." + Environment.NewLine;
 
-					sName = dr[this.dGravity].ToString();
-					if (sName != UT.FixGravity(sName,""))
+					sValue = dr[this.dGravity].ToString();
+					if (sValue != UT.FixGravity(sValue,""))
 						s = s + "The " + dr[this.dMapName].ToString() + " Gravity must be greater than 0 and less than or equal to 1000." + Environment.NewLine;
 				}
 			}
