@@ -523,7 +523,7 @@ namespace taltaFen
 			this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripSeparator();
 			this.mnuAbout = new System.Windows.Forms.ToolStripMenuItem();
 			this.mnuDebug = new System.Windows.Forms.ToolStripMenuItem();
-			this.mnuDebugA = new System.Windows.Forms.ToolStripMenuItem();
+			this.mnuDebugOpenForm = new System.Windows.Forms.ToolStripMenuItem();
 			this.mnuFileTest = new System.Windows.Forms.ToolStripMenuItem();
 			this.dsSetting = new System.Data.DataSet();
 			this.dtSetting = new System.Data.DataTable();
@@ -651,18 +651,18 @@ namespace taltaFen
 			// mnuDebug
 			// 
 			this.mnuDebug.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-									this.mnuDebugA,
+									this.mnuDebugOpenForm,
 									this.mnuFileTest});
 			this.mnuDebug.Name = "mnuDebug";
 			this.mnuDebug.Size = new System.Drawing.Size(51, 20);
 			this.mnuDebug.Text = "&Debug";
 			// 
-			// mnuDebugA
+			// mnuDebugOpenForm
 			// 
-			this.mnuDebugA.Name = "mnuDebugA";
-			this.mnuDebugA.Size = new System.Drawing.Size(124, 22);
-			this.mnuDebugA.Text = "&open form";
-			this.mnuDebugA.Click += new System.EventHandler(this.mnuDebugOpenForm_Click);
+			this.mnuDebugOpenForm.Name = "mnuDebugOpenForm";
+			this.mnuDebugOpenForm.Size = new System.Drawing.Size(124, 22);
+			this.mnuDebugOpenForm.Text = "&open form";
+			this.mnuDebugOpenForm.Click += new System.EventHandler(this.mnuDebugOpenForm_Click);
 			// 
 			// mnuFileTest
 			// 
@@ -809,7 +809,7 @@ namespace taltaFen
 		private System.Windows.Forms.ToolStripMenuItem mnuAbout;
 		private System.Windows.Forms.ToolStripMenuItem mnuDeathScreamDampener;
 		private System.Windows.Forms.ToolStripMenuItem mnuDebug;
-		private System.Windows.Forms.ToolStripMenuItem mnuDebugA;
+		private System.Windows.Forms.ToolStripMenuItem mnuDebugOpenForm;
 		public System.Data.DataColumn debug;
 		private System.Windows.Forms.WebBrowser webMain;
 		private System.Windows.Forms.Timer timVersion;
